@@ -1,0 +1,65 @@
+// Stand-in for Microsoft.JScript.dll, the JScript .NET engine, which Mono lacks:
+// only the members that this program calls, with the evaluation handed to Jint.
+
+#region Using directives
+
+using System;
+using System.Data;
+using Jint;
+using Jint.Native;
+using Jint.Runtime;
+using Microsoft.JScript.Vsa;
+
+#endregion
+
+namespace Microsoft.JScript
+{
+    public class JScriptException : ApplicationException
+    {
+        public JScriptException(string message, Exception innerException)
+            : base(message, innerException)
+        {
+        }
+    }
+
+    public class Eval
+    {
+        /// <summary>
+        /// Runs the code and returns the value of its last statement.
+        /// </summary>
+        public static object JScriptEvaluate(object source, VsaEngine engine)
+        {
+            try
+            {
+                JsValue value = engine.Engine.Execute(Convert.ToString(source)).GetCompletionValue();
+
+                if (value.IsUndefined() || value.IsNull())
+                    return null;
+                if (value.IsString() || value.IsNumber() || value.IsBoolean())
+                    return value.ToObject();
+                return TypeConverter.ToString(value);
+            }
+            catch (JavaScriptException ex)
+            {
+                throw new JScriptException(TypeConverter.ToString(ex.Error), ex);
+            }
+            catch (Exception ex)
+            {
+                throw new JScriptException(ex.GetBaseException().Message, ex);
+            }
+        }
+    }
+}
+
+namespace Microsoft.JScript.Vsa
+{
+    public class VsaEngine
+    {
+        internal readonly Engine Engine = new Engine(options => options.AllowClr(typeof(DataTable).Assembly));
+
+        public static VsaEngine CreateEngine()
+        {
+            return new VsaEngine();
+        }
+    }
+}
