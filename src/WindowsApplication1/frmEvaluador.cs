@@ -44,6 +44,7 @@ namespace WindowsFormsApplication2
             e1.isHTMLEncode = chkHTMLEncode.Checked;
             e1.isURLEncode = chkURLEncode.Checked;
 
+            ParametersByIndex = null;
             if (!(txtParam1.Text.Trim().Equals("") && txtParam2.Text.Trim().Equals("")) )
             {
 
@@ -54,16 +55,30 @@ namespace WindowsFormsApplication2
                 {
                     JSEvaluatorParameter parameter1 = new JSEvaluatorParameter();
                     parameter1.ParameterType = JSEvaluatorParameter.INTEGER;
-                    parameter1.ParameterValue = int.Parse(txtParam1.Text.Trim());
+                    int value1;
+                    if (!int.TryParse(txtParam1.Text.Trim(), out value1))
+                    {
+                        MessageBox.Show("El Parámetro {@1} debe ser un número entero.", "Error encontrado en la Expresión evaluada");
+                        return;
+                    }
+                    parameter1.ParameterValue = value1;
 
                     ParametersByIndex.Add(parameter1);
                 }
+                else
+                    ParametersByIndex.Add(null);
 
                 if (!txtParam2.Text.Trim().Equals(""))
                 {
                     JSEvaluatorParameter parameter2 = new JSEvaluatorParameter();
                     parameter2.ParameterType = JSEvaluatorParameter.DOUBLE;
-                    parameter2.ParameterValue = double.Parse(txtParam2.Text.Trim());
+                    double value2;
+                    if (!double.TryParse(txtParam2.Text.Trim(), out value2))
+                    {
+                        MessageBox.Show("El Parámetro {@2} debe ser un número.", "Error encontrado en la Expresión evaluada");
+                        return;
+                    }
+                    parameter2.ParameterValue = value2;
 
                     ParametersByIndex.Add(parameter2);
                 }
@@ -73,6 +88,7 @@ namespace WindowsFormsApplication2
             e1.ParametersByIndex = ParametersByIndex;
 
 
+            ParametersByNameTyped = null;
             if (!(txtParamUno.Text.Trim().Equals("") && txtParamDos.Text.Trim().Equals("")))
             {
 

@@ -7,7 +7,9 @@ using System;
 using System.Data;
 using Jint;
 using Jint.Native;
+using Jint.Native.Object;
 using Jint.Runtime;
+using Jint.Runtime.Interop;
 using Microsoft.JScript.Vsa;
 
 #endregion
@@ -57,9 +59,21 @@ namespace Microsoft.JScript.Vsa
     {
         internal readonly Engine Engine = new Engine(options => options.AllowClr(typeof(DataTable).Assembly));
 
-        public static VsaEngine CreateEngine()
+        /// <summary>
+        /// An engine whose script reaches only the given namespaces under System, which the real
+        /// engine leaves to code access security, lacking in Mono.
+        /// </summary>
+        public static VsaEngine CreateEngine(params string[] namespaces)
         {
-            return new VsaEngine();
+            VsaEngine vsaEngine = new VsaEngine();
+            ObjectInstance system = vsaEngine.Engine.Object.Construct(Arguments.Empty);
+
+            foreach (string name in namespaces)
+                system.FastAddProperty(name.Substring("System.".Length), new NamespaceReference(vsaEngine.Engine, name), false, false, false);
+            vsaEngine.Engine.Global.RemoveOwnProperty("importNamespace");
+            vsaEngine.Engine.Global.RemoveOwnProperty("System");
+            vsaEngine.Engine.Global.FastAddProperty("System", system, false, false, false);
+            return vsaEngine;
         }
     }
 }

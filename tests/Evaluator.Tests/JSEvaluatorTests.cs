@@ -59,6 +59,9 @@ namespace Evaluator.Tests
 
                 Assert.Equal("36 + 4.5", e1.GetFinalJScriptStatement());
                 Assert.Equal("40.5", e1.ToString());
+
+                e1.ParametersByIndex[0] = null;
+                Assert.Equal("{@1} + 4.5", e1.GetFinalJScriptStatement());
             }
             finally
             {
@@ -129,6 +132,28 @@ namespace Evaluator.Tests
             {
                 File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void DatabaseRunsWhenTicked()
+        {
+            JSEvaluator e1 = Named("new System.Data.DataTable({@Uno}).TableName", "t");
+            e1.isDataBaseConnectionAllowed = true;
+
+            Assert.Equal("t", e1.ToString());
+        }
+
+        [Theory]
+        [InlineData(false, false, "importNamespace(\"System.I\" + \"O\").File.Exists(\"/etc/hostname\")")]
+        [InlineData(false, true, "System[\"I\" + \"O\"].File.Exists(\"/etc/hostname\")")]
+        [InlineData(true, false, "new System[\"Da\" + \"ta\"].DataTable(\"t\").TableName")]
+        public void NamesBuiltAtRunTimeReachOnlyWhatIsTicked(bool disk, bool database, string statement)
+        {
+            JSEvaluator e1 = Named(statement, "");
+            e1.isFileIOPermissionAllowed = disk;
+            e1.isDataBaseConnectionAllowed = database;
+
+            Assert.Throws<JScriptException>(() => e1.ToString());
         }
 
         [Theory]
